@@ -21,8 +21,8 @@ public class timming : MonoBehaviour
         int countInt = (int)count;
         string secondString = string.Empty;
 
-        // The count is truncated to an int, so any value below 1 counts as zero here.
-        if (countInt == 0)
+        // The count is truncated to an int, so any value below 1 ends the game.
+        if (countInt < 1)
         {
             // Sets the "Game Over" preference to 1 before the failure scene loads.
             PlayerPrefs.SetInt("Game Over", 1);
