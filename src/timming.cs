@@ -19,7 +19,6 @@ public class timming : MonoBehaviour
     void Update()
     {
         int countInt = (int)count;
-        string secondString = string.Empty;
 
         // The count is truncated to an int, so any value below 1 ends the game.
         if (countInt < 1)
